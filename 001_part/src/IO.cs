@@ -31,10 +31,10 @@ public class IO
   public const char SPACE = ' ';
 
   /// <summary>
-  /// Every write method dereferences this field, so it must be assigned before any output call.
+  /// Created when the class is first used: output to the screen, input from the keyboard.
   /// </summary>
-  private static Output out_Renamed;
-  private static Input in_Renamed;
+  private static Output out_Renamed = new Output();
+  private static Input in_Renamed = new Input(new Keyboard());
 
   /// <summary>
   /// Only the read methods update this flag; writes never change it.

@@ -16,4 +16,12 @@ public partial class Infile : Reader {
       m_in = null;
     }
   }
+
+  /// <summary>
+  /// Gives each byte of the file as a character, and IO.EOF at its end.
+  /// </summary>
+  public virtual char read() {
+    int c = m_in.read();
+    return c == -1 ? IO.EOF : (char)c;
+  }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 public class Input {
     private Reader in1;
@@ -106,6 +107,38 @@ public class Input {
             buffer.append(read());
         }
         return buffer.ToString();
+    }
+
+    // Read an integer; 0 with done false when none stands there or it does not fit.
+    public virtual int readInt() {
+        int value;
+        this.done = Int32.TryParse(readNumber(), NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out value);
+        return value;
+    }
+
+    // Read a long integer, as readInt does.
+    public virtual long readLong() {
+        long value;
+        this.done = Int64.TryParse(readNumber(), NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out value);
+        return value;
+    }
+
+    // Read a decimal: an integer, perhaps followed by '.' and more digits.
+    // done is false when no digit was read.
+    public virtual double readDouble() {
+        String number = readNumber();
+        // readNumber leaves the character after the integer part in ch.
+        if (ch == '.') {
+            java.lang.StringBuffer buffer = new java.lang.StringBuffer();
+            buffer.append(read());
+            while (digit()) {
+                buffer.append(read());
+            }
+            number = number + buffer.ToString();
+        }
+        double value;
+        this.done = Double.TryParse(number, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out value);
+        return value;
     }
 
     // Read the remaining characters on current line.

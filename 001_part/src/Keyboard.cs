@@ -3,7 +3,7 @@ using com.ms.vjsharp;
 using java;
 
 /// <summary>
-/// Reader over standard input with a 512-character buffer; only its setup is done here.
+/// Reader over standard input with a 512-character buffer.
 /// </summary>
 public class Keyboard:Reader
 {
@@ -61,5 +61,23 @@ public class Keyboard:Reader
   /// </summary>
   public virtual void  close()
   {
+  }
+
+  /* Reads a character; IO.EOF at the end of the input. */
+
+  public virtual char read()
+  {
+    // When every typed character is used, the buffer is filled again from the start.
+    if (used == typed)
+    {
+      typed = in_Renamed.read(buffer, 0, buffer.Length);
+      used = 0;
+      if (typed < 0)
+      {
+        typed = 0;
+        return IO.EOF;
+      }
+    }
+    return buffer[used++];
   }
 }

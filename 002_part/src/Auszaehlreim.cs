@@ -5,7 +5,7 @@ using com.ms.vjsharp;
 
 public class Auszaehlreim
 {
-	public static void main(System.String[] args)
+	public static void Main(System.String[] args)
 	{
 		// Forces the J# runtime's object support to initialise before any library class is used.
 		System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(com.ms.vjsharp.lang.ObjectImpl).TypeHandle);
@@ -171,7 +171,7 @@ public class DLinkedList
 	
 	/// <summary>
 	/// The new node's next is the old head. For an empty list it becomes both the head and the
-	/// tail.
+	/// tail. A circular list is closed again.
 	/// </summary>
 	public virtual void AddFirst(System.Object obj)
 	{
@@ -186,19 +186,21 @@ public class DLinkedList
 			m_first.SetPrevious(new_node);
 			m_first = new_node;
 		}
+		if (m_is_circular)
+			Close();
 		
 		m_length++;
 	} //novj.DLinkedList.AddFirst()
 	
 	/// <summary>
-	/// Precondition: at least one node. In a circular list the new head's previous link is pointed
-	/// back at the tail to keep the ring closed.
+	/// Precondition: at least one node. In a circular list the ring is closed again between the
+	/// new head and the tail, in both directions.
 	/// </summary>
 	public virtual void RemoveFirst()
 	{
 		m_first = m_first.GetNext();
 		if (m_is_circular)
-			m_first.SetPrevious(m_last);
+			Close();
 		m_length += - 1;
 	} //novj.DLinkedList.RemoveFirst()
 	
@@ -209,7 +211,7 @@ public class DLinkedList
 	} //novj.DLinkedList.GetLast()
 	
 	/// <summary>
-	/// Mirror of AddFirst: the new node's previous is the old tail.
+	/// Mirror of AddFirst: the new node's previous is the old tail. A circular list is closed again.
 	/// </summary>
 	public virtual void AddLast(System.Object obj)
 	{
@@ -224,24 +226,27 @@ public class DLinkedList
 			m_last.SetNext(new_node);
 			m_last = new_node;
 		}
+		if (m_is_circular)
+			Close();
 		
 		m_length++;
 	} //novj.DLinkedList.AddLast()
 	
 	/// <summary>
-	/// Precondition: at least one node. Keeps the ring closed by linking the new tail to the head.
+	/// Precondition: at least one node. In a circular list the ring is closed again between the
+	/// head and the new tail, in both directions.
 	/// </summary>
 	public virtual void RemoveLast()
 	{
 		m_last = m_last.GetPrevious();
 		if (m_is_circular)
-			m_last.SetNext(m_first);
+			Close();
 		m_length += - 1;
 	} //novj.DLinkedList.RemoveLast()
 	
 	/// <summary>
 	/// Precondition: the list is not empty. Joins the tail to the head in both directions and sets
-	/// the circular flag that RemoveFirst and RemoveLast check.
+	/// the circular flag that the Add and Remove methods check.
 	/// </summary>
 	public virtual void Close()
 	{
@@ -381,7 +386,8 @@ public class DListIterator:DLinkedList
 		else if (m_last_returned == m_list.m_last)
 		{
 			m_list.RemoveLast();
-			m_backward = m_backward.GetPrevious();
+			// As for the head: Next gives the node after the removed one, Previous the one before.
+			m_backward = m_forward;
 		}
 		else
 		{

@@ -30,10 +30,10 @@ public class IO
 	//VARIABLES
 	//++++++++++
 	
-	//object for output
-	private static Output @out;
-	//object for input
-	private static Input @in;
+	//object for output, created when the class is first used
+	private static Output @out = new Output();
+	//object for input, created when the class is first used
+	private static Input @in = new Input(new Keyboard());
 	//flag tells whether all input could be read
 	private static bool IODone;
 	
@@ -849,6 +849,25 @@ public partial class Keyboard:Reader
 	public virtual void  close()
 	{
 	} //close
+	
+	/// <summary>
+	/// read next character, IO.EOF at the end of the input
+	/// </summary>
+	public virtual char read()
+	{
+		// When every typed character is used, the buffer is filled again from the start.
+		if (used == typed)
+		{
+			typed = @in.read(buffer, 0, buffer.Length);
+			used = 0;
+			if (typed < 0)
+			{
+				typed = 0;
+				return IO.EOF;
+			}
+		}
+		return buffer[used++];
+	} //read
 
 	[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 	[com.ms.vjsharp.cor.JavaFlags(4227076)]
@@ -897,6 +916,15 @@ public partial class Infile:Reader
 			@in = null;
 		}
 	} //close
+	
+	/// <summary>
+	/// read next byte of the file as a character, IO.EOF at its end
+	/// </summary>
+	public virtual char read()
+	{
+		int c = @in.read();
+		return c == -1 ? IO.EOF : (char) c;
+	} //read
 
 	[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 	[com.ms.vjsharp.cor.JavaFlags(4227076)]
@@ -1074,6 +1102,47 @@ public class Input
 		
 		return s.ToString();
 	} //readNumber
+	
+	/// <summary>
+	/// Read integer value; 0 with done false when none stands there or it does not fit
+	/// </summary>
+	public virtual int readInt()
+	{
+		int temp;
+		done = int.TryParse(readNumber(), System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out temp);
+		return temp;
+	} //readInt
+	
+	/// <summary>
+	/// Read long integer value, as readInt does
+	/// </summary>
+	public virtual long readLong()
+	{
+		long temp;
+		done = long.TryParse(readNumber(), System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out temp);
+		return temp;
+	} //readLong
+	
+	/// <summary>
+	/// Read real value: an integer, perhaps followed by '.' and more digits; done is false when no
+	/// digit was read
+	/// </summary>
+	public virtual double readDouble()
+	{
+		System.String s = readNumber();
+		// readNumber leaves the character after the integer part in ch.
+		if (ch == '.')
+		{
+			java.lang.StringBuffer fraction = new java.lang.StringBuffer();
+			fraction.append(read());
+			while (digit())
+				fraction.append(read());
+			s = s + fraction.ToString();
+		}
+		double temp;
+		done = double.TryParse(s, System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture, out temp);
+		return temp;
+	} //readDouble
 
 	/// <summary>
 	/// Read next line
@@ -1147,8 +1216,9 @@ public class Input
 		java.lang.StringBuffer s = new java.lang.StringBuffer();
 		
 		readBlanks();
-		// Takes every non-blank character, punctuation included, unlike readName.
-		for (; !blank(); readNext())
+		// Takes every non-blank character, punctuation included, unlike readName, up to the end of
+		// input.
+		for (; !blank() && ch != IO.EOF; readNext())
 			s.append(ch);
 		
 		done = s.length() > 0;
