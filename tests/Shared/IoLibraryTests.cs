@@ -22,7 +22,7 @@ public class IoLibraryTests : System.IDisposable
     }
 
     [Fact]
-    public void FileInputGivesEachReadAndEofAtTheEnd()
+    public async System.Threading.Tasks.Task FileInputGivesEachReadAndEofAtTheEnd()
     {
         Input input = InputOf("42 -7 3.25 true name_1 w0rd! rest of line\nlast");
         Assert.Equal(42, input.readInt());
@@ -33,8 +33,8 @@ public class IoLibraryTests : System.IDisposable
         Assert.Equal("w0rd!", input.readWord());
         Assert.Equal(" rest of line", input.readLine());
         System.Threading.Tasks.Task<string> last = System.Threading.Tasks.Task.Run(() => input.readWord());
-        Assert.True(last.Wait(10000), "readWord did not stop at the end of the input");
-        Assert.Equal("last", last.Result);
+        Assert.Same(last, await System.Threading.Tasks.Task.WhenAny(last, System.Threading.Tasks.Task.Delay(10000)));
+        Assert.Equal("last", await last);
         Assert.True(input.done);
         Assert.Equal(IO.EOF, input.read());
         Assert.False(input.done);
