@@ -88,15 +88,14 @@ namespace java.io
 
 	internal static class Charsets
 	{
-		/// <summary>The platform's default, UTF-8, and no byte order mark written.</summary>
-		internal static readonly Encoding standard = new System.Text.UTF8Encoding(false);
+		/// <summary>The platform's default.</summary>
+		internal static readonly Encoding standard = Encoding.UTF8;
 
 		internal static Encoding forName(string enc)
 		{
 			try
 			{
-				Encoding e = Encoding.GetEncoding(enc);
-				return e.CodePage == standard.CodePage ? standard : e;
+				return Encoding.GetEncoding(enc);
 			}
 			catch (System.ArgumentException)
 			{
