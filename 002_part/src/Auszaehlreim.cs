@@ -46,8 +46,9 @@ public class Auszaehlreim
 		// Overwritten by the counting loop before it is printed, because count is always at least
 		// 1.
 		System.String tokenToRemove = com.ms.vjsharp.lang.StringImpl.createString();
-		// The first counter is Child 1, and this step also places the iterator on that child.
-		System.String nameOfCurrent = (System.String) it.Next();
+		// The first counter is Child 1, and this step also places the iterator on that child. With
+		// no children there is none, and no round is played.
+		System.String nameOfCurrent = it.HasNext() ? (System.String) it.Next() : null;
 		
 		while (it.GetLength() > 1)
 		{
@@ -245,11 +246,16 @@ public class DLinkedList
 	} //novj.DLinkedList.RemoveLast()
 	
 	/// <summary>
-	/// Precondition: the list is not empty. Joins the tail to the head in both directions and sets
-	/// the circular flag that the Add and Remove methods check.
+	/// Joins the tail to the head in both directions and sets the circular flag that the Add and
+	/// Remove methods check. An empty list only gets the flag, and its first Add closes the ring.
 	/// </summary>
 	public virtual void Close()
 	{
+		if (m_first == null)
+		{
+			m_is_circular = true;
+			return;
+		}
 		m_last.SetNext(m_first);
 		m_first.SetPrevious(m_last);
 		m_is_circular = true;
