@@ -33,8 +33,8 @@ public class IO
   /// <summary>
   /// Created when the class is first used: output to the screen, input from the keyboard.
   /// </summary>
-  private static Output out_Renamed = new Output();
-  private static Input in_Renamed = new Input(new Keyboard());
+  private static Output @out = new Output();
+  private static Input @in = new Input(new Keyboard());
 
   /// <summary>
   /// Only the read methods update this flag; writes never change it.
@@ -61,8 +61,8 @@ public class IO
   public static void error(String msg)
   {
 	// Before the Output exists, errors go to the standard error stream instead.
-	if (out_Renamed != null)
-		out_Renamed.writeLn("*** error: " + msg);
+	if (@out != null)
+		@out.writeLn("*** error: " + msg);
 		else
 		java.lang.System.err.println("*** error: " + msg);
   }
@@ -79,8 +79,8 @@ public class IO
   {
     // The success flag is copied right after each read, so isOk always describes the latest read
     // only.
-    char value = in_Renamed.read();
-    IODone = in_Renamed.done;
+    char value = @in.read();
+    IODone = @in.done;
     return value;
   }
 
@@ -88,16 +88,16 @@ public class IO
 
   public static void  readBlanks()
   {
-    in_Renamed.readBlanks();
-    IODone = in_Renamed.done;
+    @in.readBlanks();
+    IODone = @in.done;
   }
 
   /* Reads a boolean. */
 
   public static bool readBoolean()
   {
-    bool value = in_Renamed.readBoolean();
-    IODone = in_Renamed.done;
+    bool value = @in.readBoolean();
+    IODone = @in.done;
     return value;
   }
 
@@ -105,8 +105,8 @@ public class IO
 
   public static double readDouble()
   {
-    double value = in_Renamed.readDouble();
-    IODone = in_Renamed.done;
+    double value = @in.readDouble();
+    IODone = @in.done;
     return value;
   }
 
@@ -114,8 +114,8 @@ public class IO
 
   public static int readInt()
   {
-    int value = in_Renamed.readInt();
-    IODone = in_Renamed.done;
+    int value = @in.readInt();
+    IODone = @in.done;
     return value;
   }
 
@@ -123,8 +123,8 @@ public class IO
 
   public static long readLong()
   {
-    long value = in_Renamed.readLong();
-    IODone = in_Renamed.done;
+    long value = @in.readLong();
+    IODone = @in.done;
     return value;
   }
 
@@ -132,8 +132,8 @@ public class IO
 
   public static String readLine()
   {
-    String value = in_Renamed.readLine();
-    IODone = in_Renamed.done;
+    String value = @in.readLine();
+    IODone = @in.done;
     return value;
   }
 
@@ -142,16 +142,16 @@ public class IO
 
   public static void  readLn()
   {
-    in_Renamed.readLn();
-    IODone = in_Renamed.done;
+    @in.readLn();
+    IODone = @in.done;
   }
 
   /* Reads a name.  */
 
   public static String readName()
   {
-    String value = in_Renamed.readName();
-    IODone = in_Renamed.done;
+    String value = @in.readName();
+    IODone = @in.done;
     return value;
   }
 
@@ -159,16 +159,16 @@ public class IO
 
   public static void  readNext()
   {
-    in_Renamed.readNext();
-    IODone = in_Renamed.done;
+    @in.readNext();
+    IODone = @in.done;
   }
 
   /* Reads a word.  */
 
   public static String readWord()
   {
-    String value = in_Renamed.readWord();
-    IODone = in_Renamed.done;
+    String value = @in.readWord();
+    IODone = @in.done;
     return value;
   }
 
@@ -177,112 +177,112 @@ public class IO
 
   public static void  write(bool value)
   {
-    out_Renamed.write(value);
+    @out.write(value);
   }
 
   /* Writes a boolean, with a field width. */
 
   public static void  write(bool value, int width)
   {
-    out_Renamed.write(value, width);
+    @out.write(value, width);
   }
 
   /* Writes a character. */
 
   public static void  write(char value)
   {
-    out_Renamed.write(value);
+    @out.write(value);
   }
 
   /* Writes a character, with a field width. */
 
   public static void  write(char value, int width)
   {
-    out_Renamed.write(value, width);
+    @out.write(value, width);
   }
 
   /* Writes a decimal. */
 
   public static void  write(double value)
   {
-    out_Renamed.write(value);
+    @out.write(value);
   }
 
   /* Writes a decimal, with a field width. */
 
   public static void  write(double value, int width)
   {
-    out_Renamed.write(value, width);
+    @out.write(value, width);
   }
 
   /* Writes an integer. */
 
   public static void  write(int value)
   {
-    out_Renamed.write(value);
+    @out.write(value);
   }
 
   /* Writes an integer, with a field width. */
 
   public static void  write(int value, int width)
   {
-    out_Renamed.write(value, width);
+    @out.write(value, width);
   }
 
   /* Writes a string. */
 
   public static void  write(String value)
   {
-    out_Renamed.write(value);
+    @out.write(value);
   }
 
   /* Writes a string with a field width. */
 
   public static void  write(String value, int width)
   {
-    out_Renamed.write(value, width);
+    @out.write(value, width);
   }
 
   /* Goes to the next line. */
 
   public static void  writeLn()
   {
-    out_Renamed.writeLn();
+    @out.writeLn();
   }
 
   /* Writes a boolean and goes to the next line. */
 
   public static void  writeLn(bool value)
   {
-    out_Renamed.writeLn(value);
+    @out.writeLn(value);
   }
 
   /* Writes a boolean, with a field width, and goes to the next line. */
 
   public static void  writeLn(bool value, int width)
   {
-    out_Renamed.writeLn(value, width);
+    @out.writeLn(value, width);
   }
 
   /* Writes a character and goes to the next line. */
 
   public static void  writeLn(char value)
   {
-    out_Renamed.writeLn(value);
+    @out.writeLn(value);
   }
 
   /* Writes a character, with a field width, and goes to the next line. */
 
   public static void  writeLn(char value, int width)
   {
-    out_Renamed.writeLn(value, width);
+    @out.writeLn(value, width);
   }
 
   /* Writes a decimal and goes to the next line. */
 
   public static void  writeLn(double value)
   {
-    out_Renamed.writeLn(value);
+    @out.writeLn(value);
   }
 
   /* Writes a decimal, with a field width,
@@ -290,14 +290,14 @@ public class IO
 
   public static void  writeLn(double value, int width)
   {
-    out_Renamed.writeLn(value, width);
+    @out.writeLn(value, width);
   }
 
   /* Writes an integer and goes to the next line. */
 
   public static void  writeLn(int value)
   {
-    out_Renamed.writeLn(value);
+    @out.writeLn(value);
   }
 
   /* Writes an integer, with a field width,
@@ -305,14 +305,14 @@ public class IO
 
   public static void  writeLn(int value, int width)
   {
-    out_Renamed.writeLn(value, width);
+    @out.writeLn(value, width);
   }
 
   /* Writes a string and goes to the next line. */
 
   public static void  writeLn(String value)
   {
-    out_Renamed.writeLn(value);
+    @out.writeLn(value);
   }
 
   /* Writes a string with a field width,
@@ -320,21 +320,21 @@ public class IO
 
   public static void  writeLn(String value, int width)
   {
-    out_Renamed.writeLn(value, width);
+    @out.writeLn(value, width);
   }
 
   /* Writes a character many times. */
 
   public static void  writeSame(char value, int number)
   {
-    out_Renamed.writeSame(value, number);
+    @out.writeSame(value, number);
   }
 
   /* Writes a number of spaces. */
 
   public static void  writeSpace(int number)
   {
-    out_Renamed.writeSpace(number);
+    @out.writeSpace(number);
   }
 
   /* Tests if the latest input operation succeeded. */

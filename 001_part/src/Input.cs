@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 
 public class Input {
-    private Reader in1;
+    private Reader @in;
     // Holds last character read.
     private bool ahead;
     private char ch;
@@ -10,7 +10,7 @@ public class Input {
 
     // Input streams are created by calling the constructor
     public Input(Reader rdr) {
-        this.in1 = rdr;
+        this.@in = rdr;
         this.done = true;
         this.ahead = false;
     }
@@ -180,7 +180,7 @@ public class Input {
 
     // Advance to next character.
     public virtual void readNext() {
-        ch = (char)in1.read();
+        ch = (char)@in.read();
         ahead = true;
         //  Test `ch != EOF':
         this.done = (ch != '\uFFFF'); // Note bit pattern for eof character

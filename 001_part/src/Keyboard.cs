@@ -9,7 +9,7 @@ public class Keyboard:Reader
 {
   /* Reader that reads from the standard input. */
 
-  private java.io.InputStreamReader in_Renamed;
+  private java.io.InputStreamReader @in;
 
   /* Buffer with the characters from the input. */
 
@@ -38,18 +38,18 @@ public class Keyboard:Reader
       new java.io.FileInputStream(java.io.FileDescriptor.@in);
     // A null encoding uses the platform default.
     if (enc == null)
-      in_Renamed = new java.io.InputStreamReader(standard_input);
+      @in = new java.io.InputStreamReader(standard_input);
     else
     {
       try
       {
-        in_Renamed = new java.io.InputStreamReader(standard_input, enc);
+        @in = new java.io.InputStreamReader(standard_input, enc);
       }
       catch (java.io.UnsupportedEncodingException)
       {
         // An unknown encoding is reported and the platform default is used instead of failing.
         java.lang.System.err.println("*** " + enc + " encoding unavailable ****");
-        in_Renamed = new java.io.InputStreamReader(standard_input);
+        @in = new java.io.InputStreamReader(standard_input);
       }
     }
     typed = 0;
@@ -70,7 +70,7 @@ public class Keyboard:Reader
     // When every typed character is used, the buffer is filled again from the start.
     if (used == typed)
     {
-      typed = in_Renamed.read(buffer, 0, buffer.Length);
+      typed = @in.read(buffer, 0, buffer.Length);
       used = 0;
       if (typed < 0)
       {

@@ -9,25 +9,25 @@ public class Outfile : Writer
 {
   /* Writer that writes to a file. */
 
-  private java.io.PrintStream out_Renamed;
+  private java.io.PrintStream @out;
 
   /* Creator method. */
 
   public Outfile(String name)
   {
     java.io.FileOutputStream file = new java.io.FileOutputStream(name);
-    out_Renamed = new java.io.PrintStream(file);
+    @out = new java.io.PrintStream(file);
   }
 
   /* Destroyer method. */
 
   public virtual void  close()
   {
-    if (out_Renamed != null)
+    if (@out != null)
     {
-      out_Renamed.close();
+      @out.close();
       // Clearing the stream makes a second close do nothing, but a write after close then throws.
-      out_Renamed = null;
+      @out = null;
     }
   }
 
@@ -38,17 +38,17 @@ public class Outfile : Writer
       switch(IO.OS)
       {
         case IO.OS_MAC:
-          out_Renamed.print('\r');
+          @out.print('\r');
           break;
         case IO.OS_UNIX:
-          out_Renamed.print('\n');
+          @out.print('\n');
           break;
         case IO.OS_WINDOWS:
-          out_Renamed.print('\r');
-          out_Renamed.print('\n');
+          @out.print('\r');
+          @out.print('\n');
           break;
       }
     else
-      out_Renamed.print(value);
+      @out.print(value);
   }
 }

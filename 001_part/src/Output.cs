@@ -10,7 +10,7 @@ public class Output
 {
   /* Writer that writes to the standard output. */
 
-  private Writer out_Renamed;
+  private Writer @out;
 
   /* Whether the latest output operation succeeded. */
 
@@ -20,7 +20,7 @@ public class Output
 
   public Output()
   {
-    out_Renamed = new Screen();
+    @out = new Screen();
     // Nothing below ever sets this flag to false.
     done = true;
   }
@@ -48,7 +48,7 @@ public class Output
 
   public virtual void  write(char value)
   {
-    out_Renamed.write(value);
+    @out.write(value);
   }
 
   /* Writes a character, with a width. */
