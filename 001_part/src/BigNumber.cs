@@ -31,7 +31,7 @@ public class BigNumber
 		rec = rec + ((Integer)m_list.GetFirst()).intValue();
 		// ret is still empty at this point, so the first group is zero-padded whenever the source
 		// string is longer than two digits.
-		ret = ret.Length + 2 > m_string.Length ? rec : rec.PadLeft(TOKEN_LENGTH,'0');
+		ret = ret.Length + TOKEN_LENGTH > m_string.Length ? rec : rec.PadLeft(TOKEN_LENGTH,'0');
 		
 		while(m_list.HasNext())
 		{

@@ -34,7 +34,7 @@ public class Input {
         if (!ahead)
             readNext();
         else
-            this.done = (ch != '\uFFFF');                // Note bit pattern for eof character
+            this.done = (ch != IO.EOF);
     }
 
     // Test if next character is a letter.
@@ -48,7 +48,7 @@ public class Input {
     // Test if current character is not eof
     public virtual bool more() {
         getAhead();
-        return ch != '\uFFFF';
+        return ch != IO.EOF;
     }
 
     // Return lookahead character in input.
@@ -146,7 +146,7 @@ public class Input {
         getAhead();     // May be at eoln, here
         java.lang.StringBuffer buffer = new java.lang.StringBuffer();
         // A '\r' before '\n' is kept in the result.
-        while (ch != '\n' && ch != '\uFFFF') // Note bit pattern for eof character
+        while (ch != '\n' && ch != IO.EOF)
         {
             buffer.append(ch);  // Will be at eoln if eln on first call
             readNext();    // Will be at eof if eoln on last call
@@ -183,7 +183,7 @@ public class Input {
         ch = (char)@in.read();
         ahead = true;
         //  Test `ch != EOF':
-        this.done = (ch != '\uFFFF'); // Note bit pattern for eof character
+        this.done = (ch != IO.EOF);
     }
 
     // Read a whitespace-delimited word of characters.
@@ -191,7 +191,7 @@ public class Input {
     public virtual String readWord() {
         java.lang.StringBuffer buffer = new java.lang.StringBuffer();
         readBlanks();
-        while (!blank() && ch != '\uFFFF') {
+        while (!blank() && ch != IO.EOF) {
             buffer.append(ch);
             readNext();
         }

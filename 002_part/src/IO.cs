@@ -503,16 +503,16 @@ public class Screen : Writer
 				switch (IO.OS)
 				{
 					case IO.OS_MAC:
-						@out.write(13);
+						@out.write(IO.CR);
 						break;
 					
 					case IO.OS_UNIX:
-						@out.write(10);
+						@out.write(IO.NL);
 						break;
 					
 					case IO.OS_WINDOWS:
-						@out.write(13);
-						@out.write(10);
+						@out.write(IO.CR);
+						@out.write(IO.NL);
 						break;
 					}
 			else
