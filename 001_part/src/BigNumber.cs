@@ -17,9 +17,6 @@ public class BigNumber
 	public BigNumber(string number)
 	{	
 		m_string = number;
-		m_list = new LinkedList();
-		// The list is rebuilt from the string here, so the empty list made just above is never
-		// used.
 		m_list = this.ToList(m_string);
 	}
 	

@@ -161,7 +161,7 @@ public class Input {
 
     // Read past end of current line.
     public virtual void readLn() {
-        String rest = readLine();
+        readLine();
     }
 
     // Read a whitespace-delimited word of letters, digits and/or underscores.
@@ -180,7 +180,7 @@ public class Input {
 
     // Advance to next character.
     public virtual void readNext() {
-        ch = (char)@in.read();
+        ch = @in.read();
         ahead = true;
         //  Test `ch != EOF':
         this.done = (ch != IO.EOF);

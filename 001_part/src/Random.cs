@@ -21,9 +21,9 @@ public class Random {
         IO.assume(min <= max, "invalid random bounds");
         long time = java.lang.System.currentTimeMillis();
         // Gives a seed in 1..1000000.
-        seed = (double)((time % 1000000) + 1);
-        this.m = (double)(min);
-        this.n = (double)(max);
+        seed = (time % 1000000) + 1;
+        this.m = min;
+        this.n = max;
     }
 
     // Private pseudo-random number generator
@@ -46,6 +46,6 @@ public class Random {
     }
 
     public virtual void setSeed(int n) {
-        seed = (double)(java.lang.Math.abs(n) % 1000000 + 1);
+        seed = java.lang.Math.abs(n) % 1000000 + 1;
     }
 }

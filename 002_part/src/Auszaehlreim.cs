@@ -166,8 +166,7 @@ public class DLinkedList
 	/// </summary>
 	public virtual System.Object GetFirst()
 	{
-		System.Object temp_object = m_first.GetObject();
-		return temp_object;
+		return m_first.GetObject();
 	} //novj.DLinkedList.GetFirst()
 	
 	/// <summary>
@@ -207,8 +206,7 @@ public class DLinkedList
 	
 	public virtual System.Object GetLast()
 	{
-		System.Object temp_object = m_last.GetObject();
-		return temp_object;
+		return m_last.GetObject();
 	} //novj.DLinkedList.GetLast()
 	
 	/// <summary>

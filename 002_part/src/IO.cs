@@ -810,7 +810,7 @@ public partial class Keyboard:Reader
 	private int used;
 	
 	[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/Exception;")]
-	public Keyboard():this((System.String) null)
+	public Keyboard():this(null)
 	{
 
 	} //Keyboard
@@ -1074,9 +1074,9 @@ public class Input
 		System.String s = readName();
 		// Only the exact words "true" and "false" are accepted. Anything else gives false and sets
 		// done to false.
-		if (com.ms.vjsharp.lang.StringImpl.equals(s, (System.Object) "false"))
+		if (com.ms.vjsharp.lang.StringImpl.equals(s, "false"))
 			temp = false;
-		else if (com.ms.vjsharp.lang.StringImpl.equals(s, (System.Object) "true"))
+		else if (com.ms.vjsharp.lang.StringImpl.equals(s, "true"))
 			temp = true;
 		else
 		{
