@@ -1,8 +1,6 @@
 using System;
 using com.ms.vjsharp;
 
-using com.ms.vjsharp;
-
 public class Auszaehlreim
 {
 	public static void Main(System.String[] args)
@@ -20,7 +18,7 @@ public class Auszaehlreim
 		
 		for (int i = 1; i <= n; i++)
 		{
-			list.AddLast(("Child " + i));
+			list.AddLast("Child " + i);
 		}
 		// From here on Next and Previous wrap around the circle and never reach a null end, so the
 		// counting loops need no bounds checks.
@@ -57,10 +55,7 @@ public class Auszaehlreim
 			count = rnd.readInt();
 			// Flips the direction every round; as next starts false, the first round counts
 			// forward.
-			if (next)
-				next = false;
-			else
-				next = true;
+			next = !next;
 			
 			// After count steps in the chosen direction, the child last returned is the one that
 			// is removed.
@@ -76,8 +71,8 @@ public class Auszaehlreim
 				}
 			}
 			
-			IO.writeLn(("Name of child that counts: " + nameOfCurrent));
-			IO.writeLn(("counted to " + count + " and selected " + tokenToRemove + "\n"));
+			IO.writeLn("Name of child that counts: " + nameOfCurrent);
+			IO.writeLn("counted to " + count + " and selected " + tokenToRemove + "\n");
 			// Steps once more in the same direction to find who counts next, then steps back. The
 			// step back makes the selected child the last returned node again, which is what
 			// Remove acts on.
@@ -201,7 +196,7 @@ public class DLinkedList
 		m_first = m_first.GetNext();
 		if (m_is_circular)
 			Close();
-		m_length += - 1;
+		m_length--;
 	} //novj.DLinkedList.RemoveFirst()
 	
 	public virtual System.Object GetLast()
@@ -240,7 +235,7 @@ public class DLinkedList
 		m_last = m_last.GetPrevious();
 		if (m_is_circular)
 			Close();
-		m_length += - 1;
+		m_length--;
 	} //novj.DLinkedList.RemoveLast()
 	
 	/// <summary>
@@ -371,7 +366,7 @@ public class DListIterator:DLinkedList
 			m_backward = node;
 			// Nodes linked in by hand here bypass AddFirst and AddLast, so the length is bumped
 			// here.
-			m_list.m_length = m_list.m_length + 1;
+			m_list.m_length++;
 		}
 	} //novj.DListIterator.Add()
 	
@@ -400,7 +395,7 @@ public class DListIterator:DLinkedList
 			DNode node = m_last_returned.GetPrevious();
 			node.SetNext(m_last_returned.GetNext());
 			m_forward.SetPrevious(node);
-			m_list.m_length = m_list.m_length + - 1;
+			m_list.m_length--;
 			// Clearing m_backward makes a following Previous call Next first.
 			m_backward = null;
 		}

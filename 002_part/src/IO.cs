@@ -1,8 +1,6 @@
 using System;
 using com.ms.vjsharp;
 
-using com.ms.vjsharp;
-
 public class IO
 {
 	public const System.String VERSION = "2.5";
