@@ -63,12 +63,12 @@ public class BigNumber
 		
 		// The loop runs once per group of the longer operand; groups past the end of the shorter
 		// one count as 0.
-		int buffer = lNumber.GetLength() <= m_list.GetLength()? m_list.GetLength():lNumber.GetLength();
+		int maxLength = lNumber.GetLength() <= m_list.GetLength()? m_list.GetLength():lNumber.GetLength();
 		
 		Integer tmp1 = (Integer)m_list.GetFirst();
 		Integer tmp2 = (Integer)lNumber.GetFirst();
 		
-		for(int i=0; i<buffer; i++)
+		for(int i=0; i<maxLength; i++)
 		{
 			int result = tmp1.intValue() + tmp2.intValue() + carry;			
 			rec = "";
@@ -107,12 +107,12 @@ public class BigNumber
 		string rec="";
 		LinkedList lNumber = this.ToList(number);
 
-		int buffer = lNumber.GetLength() <= m_list.GetLength()? m_list.GetLength():lNumber.GetLength();
+		int maxLength = lNumber.GetLength() <= m_list.GetLength()? m_list.GetLength():lNumber.GetLength();
 
 		Integer tmp1 = (Integer)m_list.GetFirst();
 		Integer tmp2 = (Integer)lNumber.GetFirst();
 		
-		for(int i=0; i<buffer; i++)
+		for(int i=0; i<maxLength; i++)
 		{
 			int result = tmp1.intValue() - tmp2.intValue() - exceed;
 			

@@ -28,25 +28,25 @@ public class LinkedList {
 
      public virtual void AddFirst(Object obj) {
 	  // The new node links to the old head, which is null when the list is empty.
-	  Node next = new Node(obj, m_first);
+	  Node node = new Node(obj, m_first);
 	  if (m_first == null) {
-	       m_first = m_last = next;
+	       m_first = m_last = node;
 	  }
 	  else
-	       m_first = next;
+	       m_first = node;
 
 	  m_length++;
      }
 
      public virtual void AddLast(Object obj) {
-	  Node previous = new Node(obj);
+	  Node node = new Node(obj);
 	  // In an empty list the one node is both the first and the last.
 	  if (m_first == null) {
-	       m_first = m_last = previous;
+	       m_first = m_last = node;
 	  }
 	  else {
-	       m_last.SetNext(previous);
-	       m_last = previous;
+	       m_last.SetNext(node);
+	       m_last = node;
 	  }
 	  m_length++;
      }

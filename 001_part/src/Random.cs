@@ -9,8 +9,8 @@ public class Random {
     /// Stays in 1..b-1 and never reaches zero, because b is prime and a is not a multiple of it.
     /// </summary>
     private double seed;
-    private double m;
-    private double n;
+    private double min;
+    private double max;
 
     // Generate a sequence of pseudo-random integers (double)
     // between min and max, using the linear congruential algorithm:
@@ -22,8 +22,8 @@ public class Random {
         long time = java.lang.System.currentTimeMillis();
         // Gives a seed in 1..1000000.
         seed = (time % 1000000) + 1;
-        this.m = min;
-        this.n = max;
+        this.min = min;
+        this.max = max;
     }
 
     // Private pseudo-random number generator
@@ -37,12 +37,12 @@ public class Random {
     // Public number generators
 
     public virtual double readDouble() {
-        return m + (f() * (n - m));
+        return min + (f() * (max - min));
     }
 
     public virtual int readInt() {
         // f() is below 1, so min=1, max=6 gives 1..6 and never 7.
-        return Utilities.doubleToInt(System.Math.Floor(m + (f() * (n - m + 1.0))));
+        return Utilities.doubleToInt(System.Math.Floor(min + (f() * (max - min + 1.0))));
     }
 
     public virtual void setSeed(int n) {

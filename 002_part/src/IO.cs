@@ -700,12 +700,12 @@ public class Output
 	
 	public virtual void  write(System.String value, int width)
 	{
-		int prun_length = com.ms.vjsharp.lang.StringImpl.length(value);
-		for (int i = 0; i < prun_length; i++)
+		int length = com.ms.vjsharp.lang.StringImpl.length(value);
+		for (int i = 0; i < length; i++)
 			write(com.ms.vjsharp.lang.StringImpl.charAt(value, i));
 		
 		// Strings pad on the right. With width 6, "ab" is followed by four spaces.
-		writeSpace(width - prun_length);
+		writeSpace(width - length);
 	} //write
 	
 	public virtual void  writeLn()
@@ -1264,8 +1264,8 @@ public class Random
 	/// seed: must always be between 1 and 1000000
 	/// </summary>
 	private double seed;
-	private double m;
-	private double n;
+	private double min;
+	private double max;
 	
 	/// <summary>
 	/// generator for values between min and max
@@ -1277,8 +1277,8 @@ public class Random
 		// Seeds from the clock; the +1 keeps the seed from being 0, which would make every later
 		// value 0.
 		seed = (millis % 1000000) + 1;
-		m = min;
-		n = max;
+		this.min = min;
+		this.max = max;
 	} //Random
 	
 	/// <summary>
@@ -1298,7 +1298,7 @@ public class Random
 	/// </summary>
 	public virtual double readDouble()
 	{
-		return m + f() * (n - m);
+		return min + f() * (max - min);
 	} //readDouble
 	
 	/// <summary>
@@ -1306,15 +1306,15 @@ public class Random
 	/// </summary>
 	public virtual int readInt()
 	{
-		// floor(m + f*(n-m+1)) falls in m..n inclusive. With bounds 1 and 10 and f = 0.37, that is
-		// floor(4.7) = 4.
-		return com.ms.vjsharp.util.Utilities.doubleToInt(System.Math.Floor(m + f() * (n - m + 1)));
+		// floor(min + f*(max-min+1)) falls in min..max inclusive. With bounds 1 and 10 and f = 0.37,
+		// that is floor(4.7) = 4.
+		return com.ms.vjsharp.util.Utilities.doubleToInt(System.Math.Floor(min + f() * (max - min + 1)));
 	} //readInt
 
 	// set start value
 	public virtual void  setSeed(int n)
 	{
-		// Maps any int into 1..1000000, avoiding the zero seed. The parameter shadows the field n.
+		// Maps any int into 1..1000000, avoiding the zero seed.
 		seed = java.lang.Math.abs(n) % 1000000 + 1;
 	} //setSeed
 
