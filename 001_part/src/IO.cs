@@ -63,7 +63,7 @@ public class IO
 	// Before the Output exists, errors go to the standard error stream instead.
 	if (@out != null)
 		@out.writeLn("*** error: " + msg);
-		else
+	else
 		java.lang.System.err.println("*** error: " + msg);
   }
 

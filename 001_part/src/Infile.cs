@@ -1,6 +1,6 @@
 using System;
 
-public partial class Infile : Reader {
+public class Infile : Reader {
   /// <summary>
   /// Set to null by close(), so a second close() does nothing.
   /// </summary>

@@ -800,7 +800,7 @@ public class Output
 /// </summary>
 [com.ms.vjsharp.cor.JavaFlags(32)]
 [com.ms.vjsharp.cor.JavaInterfaces("1;Reader;")]
-public partial class Keyboard:Reader
+public class Keyboard:Reader
 {
 	private java.io.InputStreamReader @in;
 	private char[] buffer;
@@ -887,7 +887,7 @@ public partial class Keyboard:Reader
 /// </summary>
 [com.ms.vjsharp.cor.JavaInterfaces("1;Reader;")]
 [com.ms.vjsharp.cor.JavaFlags(32)]
-public partial class Infile:Reader
+public class Infile:Reader
 {
 	private java.io.InputStream @in;
 	
